@@ -7,7 +7,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Management;
     using System.Web.Profile;
     using System.Web.Security;
@@ -17,10 +16,7 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Xml.XPath;
-    using CylazaFx40.Sysatro.CAS.Domain;
-    using CylazaFx40.Sysatro.CAS.Domain.Popup;
-    using CylazaFx40.Sysatro.CAS.Domain.Search;
-    using CylazaFx40.Sysatro.CAS.Domain.Tasks;
+    using Cylaza.Mediware.CAS.Domain;
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
@@ -41,7 +37,7 @@ namespace ASP {
                 dependencies = new string[2];
                 dependencies[0] = "~/EMR/InfertilityFolicularstudy.aspx";
                 dependencies[1] = "~/EMR/InfertilityFolicularstudy.aspx.vb";
-                global::ASP.emr_infertilityfolicularstudy_aspx.@__fileDependencies = global::ASP.emr_infertilityfolicularstudy_aspx.@GetWrappedFileDependencies(dependencies);
+                global::ASP.emr_infertilityfolicularstudy_aspx.@__fileDependencies = this.@GetWrappedFileDependencies(dependencies);
                 global::ASP.emr_infertilityfolicularstudy_aspx.@__initialized = true;
             }
             this.@Server.ScriptTimeout = 30000000;

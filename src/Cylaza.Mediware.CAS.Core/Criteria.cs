@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+
+namespace Cylaza.Mediware.CAS.Core
+{
+    public class Criteria
+    {
+        internal List<string[]> Items = new List<string[]>();
+
+        // strJoin: how the condition joins the ones before it ("" = AND)
+        public void Add(string strColumn, string strOperator, object objValue, string strJoin)
+        {
+            Items.Add(new string[] { strColumn, strOperator, System.Convert.ToString(objValue), strJoin == "" ? "AND" : strJoin });
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cylaza.Mediware.CAS.Domain
+{
+    public class DoctorDto
+    {
+    }
+}
