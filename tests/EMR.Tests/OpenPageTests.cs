@@ -11,10 +11,9 @@ namespace EMR.Tests
         public void SignedIn_ShowsTitleAndPatientInTheMarkup()
         {
             var site = new Site();
-            string ho = "H" + site.Key;
-            string dr = site.Doctor("A", "GYN", ho);
+            string dr = site.Doctor("A", "GYN");
             string pt = site.Patient("F", "Meera Nair", 31);
-            site.SignIn(ho);
+            site.SignIn();
 
             string html = site.Get(Site.PageQuery(pt, "V1", dr, Site.Today, "FOLLICULAR STUDY II"));
 
@@ -45,10 +44,9 @@ namespace EMR.Tests
         public void MalePatient_FillsHusbandsFieldsWithLabelsSwapped()
         {
             var site = new Site();
-            string ho = "H" + site.Key;
-            string dr = site.Doctor("A", "GYN", ho);
+            string dr = site.Doctor("A", "GYN");
             string pt = site.Patient("M", "Ravi Kumar", 36);
-            site.SignIn(ho);
+            site.SignIn();
 
             string html = site.Get(Site.PageQuery(pt, "V1", dr, Site.Today));
 
@@ -64,13 +62,12 @@ namespace EMR.Tests
         public void SavedRecord_FillsEveryKindOfField()
         {
             var site = new Site();
-            string ho = "H" + site.Key;
-            string dr = site.Doctor("A", "GYN", ho);
+            string dr = site.Doctor("A", "GYN");
             string pt = site.Patient("F", "Meera Nair", 31);
             int opnKey = site.Record(pt, "V1", dr, DateTime.Today,
                 "IN_HUSNAME, IN_WIFENAME, IN_HUSAGE, IFD_FSDATE, IFN_FSENDOM, IFC_FSUNIT, IFC_FSROV, IFD_LMP, IFN_P, IFC_SMOKING, IFC_ALCOHOLIC, IFC_CYCLE, IFN_WEIGHT, IFN_HEIGHT, IFC_OBESE, IFC_WELLBUILT, IFC_FOLLOWUP",
                 "Arun Nair", "Meera A", 35m, new DateTime(2026, 3, 1), 8.5m, "mm", "2 follicles", new DateTime(2026, 2, 14), 2m, "N", "O", "I", 60m, 160m, "Y", "N", "Review in a week");
-            site.SignIn(ho);
+            site.SignIn();
 
             string html = site.Get(Site.PageQuery(pt, "V1", dr, Site.Today));
 
@@ -100,13 +97,12 @@ namespace EMR.Tests
         public void NewVisit_CarriesForwardLatestRecordOfTheSameDepartment()
         {
             var site = new Site();
-            string ho = "H" + site.Key;
-            string drA = site.Doctor("A", "GYN", ho), drB = site.Doctor("B", "GYN", ho), drC = site.Doctor("C", "ENT", ho);
+            string drA = site.Doctor("A", "GYN"), drB = site.Doctor("B", "GYN"), drC = site.Doctor("C", "ENT");
             string pt = site.Patient("F", "Meera Nair", 31);
             site.Record(pt, "V1", drA, DateTime.Today.AddDays(-20), "IN_HUSNAME", "Older");
             site.Record(pt, "V2", drB, DateTime.Today.AddDays(-10), "IN_HUSNAME, IFD_FSDATE", "Latest", DateTime.Today.AddDays(-10));
             site.Record(pt, "V3", drC, DateTime.Today.AddDays(-5), "IN_HUSNAME", "Other department");
-            site.SignIn(ho);
+            site.SignIn();
 
             string html = site.Get(Site.PageQuery(pt, "V4", drA, Site.Today));
 

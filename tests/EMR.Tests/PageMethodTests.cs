@@ -11,8 +11,7 @@ namespace EMR.Tests
         public void LoadPrevData_ListsTheDoctorsStudiesUpToTheVisitInOrder()
         {
             var site = new Site();
-            string ho = "H" + site.Key;
-            string drA = site.Doctor("A", "GYN", ho), drB = site.Doctor("B", "GYN", ho);
+            string drA = site.Doctor("A", "GYN"), drB = site.Doctor("B", "GYN");
             string pt = site.Patient("F", "Meera Nair", 31);
             DateTime today = DateTime.Today;
             site.Record(pt, "V2", drA, today.AddDays(-5), "IFD_FSDATE, IFN_FSDAY, IFN_FSENDOM, IFC_FSUNIT, IFC_FSROV", today.AddDays(-5), 14m, 9m, "mm", "second");

@@ -11,10 +11,9 @@ namespace EMR.Tests
         public void NewVisit_SaveAddsConsultationAndRecord_SaveAgainUpdatesIt()
         {
             var site = new Site();
-            string ho = "H" + site.Key;
-            string dr = site.Doctor("A", "GYN", ho);
+            string dr = site.Doctor("A", "GYN");
             string pt = site.Patient("F", "Meera Nair", 31);
-            site.SignIn(ho);
+            site.SignIn();
             string query = Site.PageQuery(pt, "V1", dr, Site.Today);
 
             string html = site.Save(query, site.Get(query), new Dictionary<string, string>
@@ -39,11 +38,10 @@ namespace EMR.Tests
         public void ConsultationWithoutRecord_SaveAddsTheRecordToIt()
         {
             var site = new Site();
-            string ho = "H" + site.Key;
-            string dr = site.Doctor("A", "GYN", ho);
+            string dr = site.Doctor("A", "GYN");
             string pt = site.Patient("F", "Meera Nair", 31);
             int opnKey = Convert.ToInt32(Site.Scalar("INSERT INTO OPCONSULT (PTC_PTNO, OPC_VISITSLNO, DO_CODE, OPD_VISITDATE) VALUES (@p0, 'V1', @p1, CURRENT_DATE) RETURNING OPN_KEY", pt, dr));
-            site.SignIn(ho);
+            site.SignIn();
             string query = Site.PageQuery(pt, "V1", dr, Site.Today);
 
             string html = site.Save(query, site.Get(query), new Dictionary<string, string> { ["txthusname"] = "Arun Nair" });
@@ -57,10 +55,9 @@ namespace EMR.Tests
         public void MissingName_WarnsAndSavesNothing()
         {
             var site = new Site();
-            string ho = "H" + site.Key;
-            string dr = site.Doctor("A", "GYN", ho);
+            string dr = site.Doctor("A", "GYN");
             string wife = site.Patient("F", "Meera Nair", 31), husband = site.Patient("M", "Ravi Kumar", 36);
-            site.SignIn(ho);
+            site.SignIn();
             string wifeQuery = Site.PageQuery(wife, "V1", dr, Site.Today), husbandQuery = Site.PageQuery(husband, "V1", dr, Site.Today);
 
             string wifeHtml = site.Save(wifeQuery, site.Get(wifeQuery), new Dictionary<string, string>());
@@ -78,10 +75,9 @@ namespace EMR.Tests
         public void UpdateOfAMissingRecord_ReportsFailure()
         {
             var site = new Site();
-            string ho = "H" + site.Key;
-            string dr = site.Doctor("A", "GYN", ho);
+            string dr = site.Doctor("A", "GYN");
             string pt = site.Patient("F", "Meera Nair", 31);
-            site.SignIn(ho);
+            site.SignIn();
             string query = Site.PageQuery(pt, "V1", dr, Site.Today);
 
             string html = site.Save(query, site.Get(query), new Dictionary<string, string> { ["txthusname"] = "Arun Nair", ["hdnnew"] = "N" });

@@ -18,6 +18,7 @@ namespace EMR.Tests
 
         public readonly HttpClient Client;
         public readonly string Key = Guid.NewGuid().ToString("N").Substring(0, 8);
+        public string Ho => "H" + Key;
 
         public Site()
         {
@@ -27,9 +28,9 @@ namespace EMR.Tests
 
         public static string Today => DateTime.Today.ToString("dd/MM/yyyy");
 
-        public void SignIn(string hoCode)
+        public void SignIn()
         {
-            var res = Client.PostAsync("/Login.aspx", new FormUrlEncodedContent(new Dictionary<string, string> { ["UserCode"] = "U" + Key, ["HoCode"] = hoCode })).Result;
+            var res = Client.PostAsync("/Login.aspx", new FormUrlEncodedContent(new Dictionary<string, string> { ["UserCode"] = "U" + Key, ["HoCode"] = Ho })).Result;
             if (res.StatusCode != HttpStatusCode.Redirect) throw new Exception("sign-in: " + res.StatusCode);
         }
 
@@ -123,10 +124,10 @@ namespace EMR.Tests
             return ptNo;
         }
 
-        public string Doctor(string suffix, string department, string hoCode)
+        public string Doctor(string suffix, string department)
         {
             string doCode = Key.Substring(0, 7) + suffix;
-            Scalar("INSERT INTO DOCTOR VALUES (@p0, @p1, @p2, @p3)", doCode, "Dr " + suffix, department, hoCode);
+            Scalar("INSERT INTO DOCTOR VALUES (@p0, @p1, @p2, @p3)", doCode, "Dr " + suffix, department, Ho);
             return doCode;
         }
 
