@@ -24,7 +24,6 @@
         <label>User code <input type="text" name="UserCode" /></label>
         <label>Hospital code <input type="text" name="HoCode" /></label>
         <input type="submit" value="Sign in" />
-        <p>Signed in as: <%= HttpUtility.HtmlEncode(Convert.ToString(Session["UserCode"])) %></p>
     </form>
 </body>
 </html>

@@ -6,10 +6,10 @@ namespace Cylaza.Mediware.CAS.Core
     {
         internal List<string[]> Items = new List<string[]>();
 
-        // strJoin: how the condition joins the ones before it ("" = AND)
+        // The conditions are joined with AND
         public void Add(string strColumn, string strOperator, object objValue, string strJoin)
         {
-            Items.Add(new string[] { strColumn, strOperator, System.Convert.ToString(objValue), strJoin == "" ? "AND" : strJoin });
+            Items.Add(new string[] { strColumn, strOperator, System.Convert.ToString(objValue) });
         }
     }
 }

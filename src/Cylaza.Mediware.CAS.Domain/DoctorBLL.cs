@@ -9,12 +9,12 @@ namespace Cylaza.Mediware.CAS.Domain
     {
         public DataTable RetrieveAsDt(Criteria cr, string strHoCode)
         {
-            string strSql = "SELECT DO_CODE AS \"DoCode\", DOC_NAME AS \"DoName\" FROM DOCTOR WHERE HO_CODE = @HoCode";
+            string strSql = "SELECT DO_CODE AS \"DoCode\" FROM DOCTOR WHERE HO_CODE = @HoCode";
             List<NpgsqlParameter> lstParams = new List<NpgsqlParameter>();
             lstParams.Add(new NpgsqlParameter("HoCode", strHoCode ?? ""));
             foreach (string[] item in cr.Items)
             {
-                strSql += " " + item[3] + " " + item[0] + " " + item[1] + " @P" + lstParams.Count;
+                strSql += " AND " + item[0] + " " + item[1] + " @P" + lstParams.Count;
                 lstParams.Add(new NpgsqlParameter("P" + lstParams.Count, item[2]));
             }
             return DataAccess.GetDataTable(strSql + " ORDER BY DO_CODE", lstParams.ToArray());

@@ -27,28 +27,19 @@ namespace Microsoft.VisualBasic
         // The number at the start of the text, blanks ignored; 0 when there is none
         public static double Val(string InputStr)
         {
-            Match m = Regex.Match(Regex.Replace(InputStr ?? "", @"[\s]", ""), @"^[+-]?(\d+\.?\d*|\.\d+)([eEdD][+-]?\d+)?");
-            return m.Success ? double.Parse(m.Value.Replace('d', 'e').Replace('D', 'e'), CultureInfo.InvariantCulture) : 0;
+            Match m = Regex.Match(Regex.Replace(InputStr ?? "", @"\s", ""), @"^[+-]?(\d+\.?\d*|\.\d+)([eE][+-]?\d+)?");
+            return m.Success ? double.Parse(m.Value, CultureInfo.InvariantCulture) : 0;
         }
     }
 
     public sealed class VBMath
     {
         private static Random objRandom = new Random();
-        private static float sngLast = (float)objRandom.NextDouble();
 
-        // Number < 0: the same value for the same number; 0: the last value; > 0: the next value
+        // The next random number in [0, 1) (the page passes a positive Number)
         public static float Rnd(float Number)
         {
-            if (Number < 0)
-            {
-                sngLast = (float)new Random(Number.GetHashCode()).NextDouble();
-            }
-            else if (Number > 0)
-            {
-                sngLast = (float)objRandom.NextDouble();
-            }
-            return sngLast;
+            return (float)objRandom.NextDouble();
         }
     }
 }

@@ -88,8 +88,7 @@ namespace EMR.Tests
 
         public static string Value(string html, string id)
         {
-            return Form(html).Where(f => f.Key == id).Select(f => f.Value).FirstOrDefault()
-                ?? Attr(Regex.Match(html, "<input [^>]*id=\"" + id + "\"[^>]*>").Value, "value");
+            return Form(html)[id];
         }
 
         public static bool Checked(string html, string id)
