@@ -77,7 +77,7 @@ namespace Cylaza.Mediware.CAS.Domain
                     }
                     cmd.Parameters.AddWithValue("OpnKey", intOpnKey);
                     cmd.CommandText = blnNew
-                        ? "INSERT INTO INFERTILITY (OPN_KEY" + strColumns + ") VALUES (@OpnKey" + strValues + ")"
+                        ? "INSERT INTO INFERTILITY (OPN_KEY" + strColumns + ") VALUES (@OpnKey" + strValues + ") ON CONFLICT (OPN_KEY) DO UPDATE SET " + strSet
                         : "UPDATE INFERTILITY SET " + strSet + " WHERE OPN_KEY = @OpnKey";
                     if (cmd.ExecuteNonQuery() == 0)
                     {
