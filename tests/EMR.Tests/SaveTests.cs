@@ -16,8 +16,7 @@ namespace EMR.Tests
             site.SignIn();
             string query = Site.PageQuery(pt, "V1", dr, Site.Today);
 
-            string first = site.Get(query);
-            string html = site.Save(query, first, new Dictionary<string, string>
+            string html = site.Save(query, site.Get(query), new Dictionary<string, string>
             {
                 ["txthusname"] = "Arun Nair", ["txthusage"] = "35", ["txtdate"] = Site.Today, ["txtday"] = "12",
                 ["txtendometrium"] = "9", ["selunit"] = "mm", ["txtWeight"] = "60", ["chkObese"] = "on", ["txtLMP"] = "",
@@ -28,8 +27,8 @@ namespace EMR.Tests
             Assert.Equal(1L, Site.Scalar("SELECT COUNT(*) FROM OPCONSULT WHERE PTC_PTNO = @p0 AND OPC_VISITSLNO = 'V1' AND DO_CODE = @p1 AND OPD_VISITDATE = CURRENT_DATE AND USR_CODE = @p2", pt, dr, "U" + site.Key));
             Assert.Equal("Arun Nair|35|9|mm|Y|N|no LMP", Site.Scalar("SELECT CONCAT_WS('|', I.IN_HUSNAME, I.IN_HUSAGE, I.IFN_FSENDOM, I.IFC_FSUNIT, I.IFC_OBESE, I.IFC_WELLBUILT, COALESCE(I.IFD_LMP::TEXT, 'no LMP')) FROM INFERTILITY I JOIN OPCONSULT O ON O.OPN_KEY = I.OPN_KEY WHERE O.PTC_PTNO = @p0", pt));
 
-            // After the async Save the browser still holds the first page's hidden fields, outside UpdatePanel1
-            html = site.Save(query, html, new Dictionary<string, string> { ["txtremarks"] = "Second scan", ["hdnnew"] = "Y", ["hdnopnkey"] = Site.Value(first, "hdnopnkey") });
+            // After the async Save the browser still sends the first page's hdnnew, which stands outside UpdatePanel1
+            html = site.Save(query, html, new Dictionary<string, string> { ["txtremarks"] = "Second scan", ["hdnnew"] = "Y" });
 
             Assert.Contains("ShowSuccess();NextPage();", html);
             Assert.Equal(1L, Site.Scalar("SELECT COUNT(*) FROM OPCONSULT WHERE PTC_PTNO = @p0", pt));
