@@ -95,10 +95,10 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
                     sString = sString + "<td style='vertical-align:top;'>" + dRow["IFD_FSDATE"] + "</td>";
                     sString = sString + "<td style='vertical-align:top;'>" + dRow["IFN_FSDAY"] + "</td>";
                     sString = sString + "<td style='vertical-align:top;' >" + dRow["IFN_FSENDOM"] + " " + dRow["IFC_FSUNIT"] + "</td>";
-                    sString = sString + "<td style='word-wrap:break-word;max-width:80%;white-space:normal;vertical-align:top;'>" + dRow["IFC_FSROV"] + "</td>";
-                    sString = sString + "<td style='word-wrap:break-word;max-width:80%;white-space:normal;vertical-align:top;'>" + dRow["IFC_FSLOV"] + "</td>";
-                    sString = sString + "<td style='word-wrap:break-word;max-width:80%;white-space:normal;vertical-align:top;'>" + dRow["IFC_FSPOM"] + "</td>";
-                    sString = sString + "<td style='word-wrap:break-word;max-width:80%;white-space:normal;vertical-align:top;'>" + dRow["IFC_FSREMARKS"] + "</td>";
+                    sString = sString + "<td style='word-wrap:break-word;max-width:80%;white-space:normal;vertical-align:top;'>" + HttpUtility.HtmlEncode(dRow["IFC_FSROV"]) + "</td>";
+                    sString = sString + "<td style='word-wrap:break-word;max-width:80%;white-space:normal;vertical-align:top;'>" + HttpUtility.HtmlEncode(dRow["IFC_FSLOV"]) + "</td>";
+                    sString = sString + "<td style='word-wrap:break-word;max-width:80%;white-space:normal;vertical-align:top;'>" + HttpUtility.HtmlEncode(dRow["IFC_FSPOM"]) + "</td>";
+                    sString = sString + "<td style='word-wrap:break-word;max-width:80%;white-space:normal;vertical-align:top;'>" + HttpUtility.HtmlEncode(dRow["IFC_FSREMARKS"]) + "</td>";
                     sString = sString + "<td style='display:none;'><input type='hidden' id='hidopnkey' runat='server' value='" + dRow["IFD_FSDATE"] + "'/>";
                     sString += "</tr>"; 
                 }
@@ -1142,6 +1142,7 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
             GenFunction f = new GenFunction();
             f.AddToLogFile("Method : " + System.Reflection.MethodBase.GetCurrentMethod().Name +
                 " , Exception: " + ex.Message + " Exception Path : " + HttpContext.Current.Request.RawUrl, ex, "", "");
+            RunScript("ShowError('Error','Failed to save data.');disablecontrols();");
             blnRslt = false;
         }
         return blnRslt;
