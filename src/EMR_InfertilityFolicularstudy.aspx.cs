@@ -162,7 +162,7 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
 
     public bool FillNameage()
     {
-        System.Data.DataTable dtPatraint = new System.Data.DataTable();
+        System.Data.DataTable dtPatient = new System.Data.DataTable();
 
         PatientBLL Patient = new PatientBLL();
 
@@ -170,23 +170,23 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
 
         try
         {
-            dtPatraint = Patient.GetPatientById(Request["PT_NO"], "", "", "", "");
-            if (dtPatraint.Rows.Count > 0)
+            dtPatient = Patient.GetPatientById(Request["PT_NO"], "", "", "", "");
+            if (dtPatient.Rows.Count > 0)
             {
 
-                if (Convert.ToString(dtPatraint.Rows[0]["PTC_SEX"]) == "F")
+                if (Convert.ToString(dtPatient.Rows[0]["PTC_SEX"]) == "F")
                 {
                     
-                    txtwifename.Value= Convert.ToString(dtPatraint.Rows[0]["PTC_PTNAME"]);
-                    txtwifeage.Value= Convert.ToString(dtPatraint.Rows[0]["PTN_YEARAGE"]);
+                    txtwifename.Value= Convert.ToString(dtPatient.Rows[0]["PTC_PTNAME"]);
+                    txtwifeage.Value= Convert.ToString(dtPatient.Rows[0]["PTN_YEARAGE"]);
                     lblwifename.InnerText= "Patient Name";
                     lblHusbandname.InnerText = "Spouse Name";
                 }
                 else
                 {
-                    txthusname.Value = Convert.ToString(dtPatraint.Rows[0]["PTC_PTNAME"]);
-                    txthusage.Value = Convert.ToString(dtPatraint.Rows[0]["PTN_YEARAGE"]);
-                    txthusAgeDetails.Value = Convert.ToString(dtPatraint.Rows[0]["PTN_YEARAGE"]);
+                    txthusname.Value = Convert.ToString(dtPatient.Rows[0]["PTC_PTNAME"]);
+                    txthusage.Value = Convert.ToString(dtPatient.Rows[0]["PTN_YEARAGE"]);
+                    txthusAgeDetails.Value = Convert.ToString(dtPatient.Rows[0]["PTN_YEARAGE"]);
                     lblHusbandname.InnerText = "Patient Name";
                     lblwifename.InnerText = "Spouse Name";
                 }
