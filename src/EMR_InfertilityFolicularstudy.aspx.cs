@@ -61,7 +61,7 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
     [WebMethod]
     public static string LoadPrevData(Dictionary<string, string> paramData)
     {
-        InfertilityBLL OB = new InfertilityBLL();
+        InfertilityBLL INF = new InfertilityBLL();
         System.Data.DataTable dtList = new System.Data.DataTable();
         string strResult;
         int iRowCount = 0;
@@ -77,7 +77,7 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
                 fun.ConvertToDate(paramData["visitdate"], ref dtVdate, "dd/MM/yyyy");
             }
 
-            dtList = OB.GetFolicleList(paramData["Ptno"], paramData["docode"], dtVdate);
+            dtList = INF.GetFolicleList(paramData["Ptno"], paramData["docode"], dtVdate);
 
             sString = "<table id='tblfolicle' class='CommonTable dataTable'  width='100%' border='0' cellspacing='0' cellpadding='4' style='margin-top:0px'>";
             sString += "<thead><tr><th style='width: 5%;'>Sl#</th><th style='width: 10%;'>Date</th><th style='width: 6%;'>Day</th><th style='width: 12%;'>Endometrium</th><th style='width: 20%;'>Right Ovary</th>"; 
@@ -208,7 +208,7 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
     public bool LoadData()
     {
         GenFunction gen = new GenFunction();
-        InfertilityBLL INFO = new InfertilityBLL();
+        InfertilityBLL INF = new InfertilityBLL();
         OpConsultBLL OP = new OpConsultBLL();
         OpConsultDto opDto = new OpConsultDto();
         System.Data.DataTable dtData = new System.Data.DataTable();
@@ -225,7 +225,7 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
 
             if (opDto.OpnKey != 0)
             {
-                dtData = INFO.GetInfertilityData(Request["pt_no"], Request["VisitNo"], Convert.ToString(opDto.OpnKey), Request["DoCode"]);
+                dtData = INF.GetInfertilityData(Request["pt_no"], Request["VisitNo"], Convert.ToString(opDto.OpnKey), Request["DoCode"]);
                 if (dtData.Rows.Count > 0)
                 {
                     btnPrint.Visible = false;
@@ -471,7 +471,7 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
 
                     if (opDto.OpnKey > 0)
                     {
-                        dtData = INFO.GetInfertilityData(Request["pt_no"], opDto.VisitSlNo, Convert.ToString(opDto.OpnKey), opDto.DoctorCode);
+                        dtData = INF.GetInfertilityData(Request["pt_no"], opDto.VisitSlNo, Convert.ToString(opDto.OpnKey), opDto.DoctorCode);
                         if (dtData.Rows.Count > 0)
                         {
                             btnPrint.Visible = false;
@@ -716,7 +716,7 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
 
                 if (opDto.OpnKey > 0)
                 {
-                    dtData = INFO.GetInfertilityData(Request["pt_no"], opDto.VisitSlNo, Convert.ToString(opDto.OpnKey), opDto.DoctorCode);
+                    dtData = INF.GetInfertilityData(Request["pt_no"], opDto.VisitSlNo, Convert.ToString(opDto.OpnKey), opDto.DoctorCode);
                     if (dtData.Rows.Count > 0)
                     {
                         btnPrint.Visible = false;
