@@ -217,9 +217,9 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
 
         try
         {
-            SettingsBLL cls = new SettingsBLL();
+            SettingsBLL Settings = new SettingsBLL();
             DoctorSettingsDto SELECTED_DOCTOR_SETTINGS = new DoctorSettingsDto();
-            SELECTED_DOCTOR_SETTINGS = cls.GetDoctorSettings(Request["DoCode"]);
+            SELECTED_DOCTOR_SETTINGS = Settings.GetDoctorSettings(Request["DoCode"]);
 
             opDto = OP.GetOpConsultation(Request["VisitNo"], Request["pt_no"], Request["DoCode"], "N");
 
