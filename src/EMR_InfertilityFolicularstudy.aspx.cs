@@ -127,25 +127,25 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
         int intResult;
         GenFunction Func = new GenFunction();
         string strResults;
-        DateTime dt1, dt2 = new DateTime();
-        dt1 = new DateTime();
+        DateTime dtDate, dtToday = new DateTime();
+        dtDate = new DateTime();
         try
         {
             if (paramData["ddate"] != "")
             {
-                Func.ConvertToDate(paramData["ddate"], ref dt1, "dd/MM/yyyy");
+                Func.ConvertToDate(paramData["ddate"], ref dtDate, "dd/MM/yyyy");
             }
 
             string strDate = DateTime.Now.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-            Func.ConvertToDate(strDate, ref dt2, "dd/MM/yyyy");
+            Func.ConvertToDate(strDate, ref dtToday, "dd/MM/yyyy");
 
-            if (DateTime.Compare(dt1, dt2) == 0)
+            if (DateTime.Compare(dtDate, dtToday) == 0)
             {
                 intResult = 0;
             }
             else
             {
-                TimeSpan diffResult = dt1.Subtract(dt2);
+                TimeSpan diffResult = dtDate.Subtract(dtToday);
                 intResult = Convert.ToInt32(diffResult.Days);
             }
             strResults = Convert.ToString(intResult);
