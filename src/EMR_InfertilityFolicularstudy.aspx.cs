@@ -145,8 +145,7 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
             }
             else
             {
-                TimeSpan diffResult = dtDate.Subtract(dtToday);
-                intResult = Convert.ToInt32(diffResult.Days);
+                intResult = dtDate.Subtract(dtToday).Days;
             }
             strResults = Convert.ToString(intResult);
         }
