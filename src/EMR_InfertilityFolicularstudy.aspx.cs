@@ -448,7 +448,6 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
                 }
                 else
                 {
-                    DoctorDto LSTDR = new DoctorDto();
                     DoctorBLL Doctor = new DoctorBLL();
                     Criteria cr = new Criteria();
                     System.Data.DataTable dt = new System.Data.DataTable();
@@ -693,7 +692,6 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
             }
             else
             {
-                DoctorDto LSTDR = new DoctorDto();
                 DoctorBLL Doctor = new DoctorBLL();
                 Criteria cr = new Criteria();
                 System.Data.DataTable dt = new System.Data.DataTable();
@@ -970,7 +968,6 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
         OpConsultDto opDto = new OpConsultDto();
 
         bool blnRslt;
-        int intTran = 1;
         try
         {
             INR.VisitSlno = Request["VisitNo"];

@@ -1,6 +1,0 @@
-namespace Cylaza.Mediware.CAS.Domain
-{
-    public class DoctorDto
-    {
-    }
-}
