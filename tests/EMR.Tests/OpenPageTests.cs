@@ -4,7 +4,7 @@ using Xunit;
 
 namespace EMR.Tests
 {
-    // Job 1: open the form for a patient's visit
+    // Opening the form for a patient's visit
     public class OpenPageTests
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace EMR.Tests
 {
-    // Jobs 3 and 4: the page methods behind the previous studies table and the read-only past visit
+    // The page methods behind the previous studies table and the read-only past visit
     public class PageMethodTests
     {
         [Fact]

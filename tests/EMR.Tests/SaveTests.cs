@@ -4,7 +4,7 @@ using Xunit;
 
 namespace EMR.Tests
 {
-    // Job 2: Save & Continue
+    // Save & Continue
     public class SaveTests
     {
         [Fact]
