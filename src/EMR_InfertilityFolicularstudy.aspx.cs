@@ -65,7 +65,6 @@ public class EMR_InfertilityFolicularstudy : System.Web.UI.Page, System.Web.Sess
         System.Data.DataTable dtList = new System.Data.DataTable();
         string strResult;
         int iRowCount = 0;
-        string strRowData = "";
         string sString = "";
         GenFunction fun = new GenFunction();
         DateTime dtVdate = new DateTime();
